@@ -1,6 +1,6 @@
 using System.IO;
 
-namespace LORVIVIO
+namespace LORVINOR
 {
  /// <summary>
  ///  Used for logging
@@ -18,6 +18,15 @@ namespace LORVIVIO
   #endregion
 
   #region Methods
+
+  /// <summary>
+  /// Points the log at the app data folder and starts it afresh for this run.
+  /// </summary>
+  public void StartFileLog()
+  {
+   FileNameAndPath = AppData.GetPath() + "Log.txt";
+   DeleteLog();
+  }
 
   /// <summary>
   /// Deletes the log.

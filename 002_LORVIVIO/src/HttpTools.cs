@@ -4,7 +4,7 @@ using System.IO;
 using System.Text;
 using System.Net;
 
-namespace LORVIVIO
+namespace LORVINOR
 {
  /// <summary>
  ///  Tools for helping out with http communications
@@ -51,6 +51,8 @@ namespace LORVIVIO
     if (stream == null) return "";
     StreamReader sr = new StreamReader(stream);
     string results = sr.ReadToEnd();
+    // Closing hands the connection back; left open, it holds one of the two a host may have.
+    resp.Close();
 
     return results;
    }

@@ -1,4 +1,4 @@
-namespace LORVIVIO {
+namespace LORVINOR {
     using System;
     using System.Collections.Generic;
 

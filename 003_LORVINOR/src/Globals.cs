@@ -27,6 +27,10 @@ namespace LORVINOR
 
         public static bool UserExit { get; set; }
 
+        // Written by ServerResult from the server's "response=exit" and "error=" lines
+        public static bool ServerExit { get; set; }
+        public static string ServerLastError { get; set; }
+
         public static Point LastWizzardLocation { get; set; }
 
 

@@ -839,5 +839,58 @@ namespace LORVINOR
             this.ResumeLayout(false);
 
         }
+
+        private System.Windows.Forms.Label labelVersion;
+        private System.Windows.Forms.Label labelSupportDays;
+        private System.Windows.Forms.Panel panelMiddle;
+        private System.Windows.Forms.TabControl tabControl1;
+        private System.Windows.Forms.TabPage tabPage1;
+        private System.Windows.Forms.Button buttonPortFinder;
+        private System.Windows.Forms.Button buttonRouterLogin;
+        private System.Windows.Forms.Button buttonFindPassword;
+        private System.Windows.Forms.Button buttonPortCheck;
+        private System.Windows.Forms.Button buttonRouterDetector;
+        private System.Windows.Forms.Button buttonPFConfig;
+        private System.Windows.Forms.Button buttonStaticIP;
+        private System.Windows.Forms.PictureBox pictureBox1;
+        private System.Windows.Forms.TabPage tabPage2;
+        private System.Windows.Forms.Panel panelStatus;
+        private System.Windows.Forms.Panel panelTrial;
+        private System.Windows.Forms.Label labelEnterRegistrationInfo;
+        private System.Windows.Forms.Label labelBuy;
+        private System.Windows.Forms.Label labelTrialReason;
+        private System.Windows.Forms.Label labelRegistration1;
+        private System.Windows.Forms.Label label8;
+        private System.Windows.Forms.Panel panelFull;
+        private System.Windows.Forms.Label labelEnterRegistrationInfo2;
+        private System.Windows.Forms.Label labelBuyMore2;
+        private System.Windows.Forms.Label labelSupportDaysNumber;
+        private System.Windows.Forms.Label label12;
+        private System.Windows.Forms.Label label9;
+        private System.Windows.Forms.Label labelUsername;
+        private System.Windows.Forms.Label label7;
+        private System.Windows.Forms.Label label10;
+        private System.Windows.Forms.Label labelComputerName;
+        private System.Windows.Forms.Label labelComputerIPAddress;
+        private System.Windows.Forms.Label labelRouterIPAddress;
+        private System.Windows.Forms.Label labelExternalIPAddress;
+        private System.Windows.Forms.Label label6;
+        private System.Windows.Forms.Label label5;
+        private System.Windows.Forms.Label label4;
+        private System.Windows.Forms.Label label3;
+        private System.Windows.Forms.Label label2;
+        private System.Windows.Forms.Label label1;
+        private System.Windows.Forms.TabPage tabPage3;
+        private System.Windows.Forms.Button buttonMessageSystem;
+        private System.Windows.Forms.Button buttonRouterScreenshot;
+        private System.Windows.Forms.Button buttonOnlineHelp;
+        private System.Windows.Forms.PictureBox pictureBox2;
+        private System.Windows.Forms.Label labelBuyMore;
+        private System.Windows.Forms.Timer timerNag;
+        private System.Windows.Forms.Panel panelBottom;
+        private System.Windows.Forms.Panel panelResizeHandle;
+        private System.Windows.Forms.Panel panelTop;
+        private System.Windows.Forms.PictureBox pictureBoxArrow;
+        private System.Windows.Forms.PictureBox pictureBoxDiamond;
     }
 }

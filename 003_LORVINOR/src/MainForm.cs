@@ -346,7 +346,7 @@ namespace LORVINOR
 
             //Set cursor as hourglass
             Cursor.Current = Cursors.WaitCursor;
-            Globals.AddLog("User clicked Lorvivio");
+            Globals.AddLog("User clicked Find Password");
 
 
 
@@ -375,7 +375,7 @@ namespace LORVINOR
 
             //Set cursor as hourglass
             Cursor.Current = Cursors.WaitCursor;
-            Globals.AddLog("User clicked Lorvivio");
+            Globals.AddLog("User clicked Router Login");
 
 
 

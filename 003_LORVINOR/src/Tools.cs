@@ -285,7 +285,7 @@ namespace LORVINOR
             {
                 // Sent once. A failure is swallowed so a reporting error cannot raise a new
                 // exception from within the crash handlers.
-                HttpTools.HttpPost(Registration.UrlSoftExceptions, postData, "", "");
+                HttpTools.HttpPost(Registration.UrlSoftExceptions, postData);
             }
             catch
             {
