@@ -8,7 +8,7 @@ PORT = 8737  # the port of ServerUrl in 003_LORVINOR/src/App.config
 
 
 def form_fields(content_type, body):
-    """Reads a multipart/form-data body; HttpTools leaves out the closing boundary."""
+    """Reads a multipart/form-data body."""
     boundary = ("--" + content_type.split("boundary=")[1]).encode()
     fields = {}
     for part in body.split(boundary):

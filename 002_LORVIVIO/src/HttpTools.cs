@@ -95,7 +95,7 @@ namespace LORVINOR
     postData += "Content-Type: image/jpg\r\n\r\n";
 
     byte[] headerBytes = Encoding.UTF8.GetBytes(postData);
-    string trail = "\r\n" + boundary;
+    string trail = "\r\n" + boundary + "--\r\n";
     byte[] fileBytes;
     using (BinaryReader sr = new BinaryReader(File.OpenRead(filePathAndName)))
     {
@@ -150,6 +150,8 @@ namespace LORVINOR
      postData += "Content-Disposition: form-data; name=\"" + post.Key + "\"\r\n\r\n" + post.Value + "\r\n";
      postData += boundary + "\r\n";
     }
+    // The last delimiter closes the body: two dashes in place of its line break.
+    postData = postData.Remove(postData.Length - 2) + "--\r\n";
     // Length comes from the UTF-8 bytes, not the string, so non-ASCII text is counted right.
     byte[] postBytes = Encoding.UTF8.GetBytes(postData);
     

@@ -37,9 +37,12 @@ namespace LORVINOR.Tests
                     Assert.Equal("answer to /get?x=" + i, HttpTools.HttpGet(server.Url + "get?x=" + i));
                 Assert.Equal("answer to /post", HttpTools.HttpPost(server.Url + "post", fields));
                 Assert.Contains("name=\"user\"\r\n\r\nme\r\n", server.Requests[3]);
+                // Each body ends with its first line, the delimiter, closed by two dashes.
+                Assert.EndsWith("me\r\n" + server.Requests[3].Split('\n')[1].TrimEnd('\r') + "--\r\n", server.Requests[3]);
                 Assert.Equal("answer to /upload", HttpTools.HttpPostFile(server.Url + "upload", file, "a.jpg", fields));
                 Assert.Contains("name=\"user\"\r\n\r\nme\r\n", server.Requests[4]);
                 Assert.Contains("filename=\"a.jpg\"\r\nContent-Type: image/jpg\r\n\r\nfile bytes\r\n--", server.Requests[4]);
+                Assert.EndsWith("file bytes\r\n" + server.Requests[4].Split('\n')[1].TrimEnd('\r') + "--\r\n", server.Requests[4]);
 
                 string local = Path.GetTempFileName();
                 Assert.True(HttpTools.DownloadFile(server.Url + "file", local));
