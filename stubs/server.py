@@ -4,7 +4,7 @@
 import sys
 from http.server import BaseHTTPRequestHandler, ThreadingHTTPServer
 
-PORT = 8737  # the port of ServerUrl in 003_LORVINOR/src/App.config
+PORT = 8737  # the port of ServerUrl in src/LORVINOR/App.config
 
 
 def form_fields(content_type, body):
