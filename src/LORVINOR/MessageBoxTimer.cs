@@ -30,10 +30,10 @@ namespace LORVINOR
 
         public DialogResult Result { get; private set; }
 
-        public MessageBoxTimer(string text, string caption, MessageBoxButtons buttons, MessageBoxIcon icon, int timeout, bool flag)
+        public MessageBoxTimer(string text, string caption, MessageBoxButtons buttons, MessageBoxIcon icon, int timeout, bool topMost)
         {
             Text = caption;
-            TopMost = flag;
+            TopMost = topMost;
             FormBorderStyle = FormBorderStyle.FixedDialog;
             MinimizeBox = false;
             MaximizeBox = false;

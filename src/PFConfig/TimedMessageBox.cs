@@ -9,11 +9,11 @@ namespace PFConfig {
             MessageBoxButtons buttons = MessageBoxButtons.OK,
             MessageBoxIcon icon = MessageBoxIcon.Asterisk,
             int timeout = 60,
-            bool flag = false
+            bool topMost = false
         ) {
             // The casts throw InvalidCastException when text or caption is not a string; null
             // passes through.
-            var mb = new LORVINOR.MessageBoxTimer ((string)text, (string)caption, buttons, icon, timeout, flag);
+            var mb = new LORVINOR.MessageBoxTimer ((string)text, (string)caption, buttons, icon, timeout, topMost);
             // DialogResult is an enum, so it is copied out before Dispose frees the window.
             var r = mb.Result;
             mb.Dispose();
