@@ -97,10 +97,9 @@ namespace LORVINOR
 
             // The banner is docked right, so its left edge sits at about Width minus its own
             // width. Adding the banner width back and 50 holds the arrow about 50 px from the
-            // form's left edge. Example: banner 1599 and form 852 give x = 797, and the banner's
-            // left of -747 brings that back to 50, less any border width.
-            int x = pictureBoxDiamond.Width - Width + 50;
-            pictureBoxArrow.Left = 0 + x;
+            // form's left edge. Example: banner 1599 and form 852 give 797, and the banner's left
+            // of -747 brings that back to 50, less any border width.
+            pictureBoxArrow.Left = pictureBoxDiamond.Width - Width + 50;
 
             ResumeLayout();
         }

@@ -123,7 +123,7 @@ namespace LORVINOR {
 
             // True only if "ok" arrived and no "error" response did; an "exit" reply alone returns
             // false.
-            return ( this.ServerOk && !this.ServerError ? true : false );
+            return this.ServerOk && !this.ServerError;
         }
     }
 
