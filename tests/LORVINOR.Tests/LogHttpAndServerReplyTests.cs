@@ -5,7 +5,7 @@ using Xunit;
 
 namespace LORVINOR.Tests
 {
-    public class LorvivioTests
+    public class LogHttpAndServerReplyTests
     {
         [Fact]
         public void TheLogStartsAfreshAndAppends()
